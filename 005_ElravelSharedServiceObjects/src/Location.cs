@@ -2,6 +2,7 @@ namespace Elravel.Shared.ServiceObjects
 {
     /// <summary>
     /// represents a list item object
+    /// A geographical location
     /// </summary>
     public class Location
     {
@@ -22,9 +23,24 @@ namespace Elravel.Shared.ServiceObjects
 
         public string Suburb { get; set; }
 
+        /// <summary>
+        /// Stored in degrees.
+        /// </summary>
         public double Latitude { get; set; }
 
         public double Longitude { get; set; }
         #endregion data members
+
+        public Location(){
+
+        }
+
+        /// <summary>
+        /// Takes latitude first and longitude second; swapping them misplaces the point.
+        /// </summary>
+        public Location(double Lat, double Long){
+            this.Latitude = Lat;
+            this.Longitude = Long;
+        }
     }
 }
