@@ -51,7 +51,6 @@ namespace DraviLio
             // btnOK
             // 
             this.btnOK.ButtonStyle = (Infragistics.Win.UIElementButtonStyle)14;
-            this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.btnOK.Location = new System.Drawing.Point(148, 133);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);

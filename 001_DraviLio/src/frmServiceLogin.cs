@@ -143,11 +143,11 @@ namespace DraviLio
 
             try
             {
-                // These are the values last written by CheckDBConnection, so login targets the
-                // last connection that passed that step.
-                AuthUser.User.WsAdd = ConfigurationManager.AppSettings["WebService"];
-                AuthUser.User.SerVer = ConfigurationManager.AppSettings["WSVersion"];
-                AuthUser.User.CompId = ConfigurationManager.AppSettings["Company"];
+                // These are the values last written by CheckDBConnection, read back from the
+                // config file, so login targets the last connection that passed that step.
+                AuthUser.User.WsAdd = Common.GetKey(caller, "WebService");
+                AuthUser.User.SerVer = Common.GetKey(caller, "WSVersion");
+                AuthUser.User.CompId = Common.GetKey(caller, "Company");
 
                 //Save username for next time.
                 Common.SetKey(caller, "User", teUser.Text);
@@ -185,8 +185,9 @@ namespace DraviLio
                     MessageBox.Show("User does not exist", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
 
-                // btnOK carries DialogResult.OK, so without this reset a failed login would still
-                // close the form.
+                // Only a successful login sets DialogResult.OK, so a failed one leaves the dialog
+                // open. (btnOK itself carries no DialogResult: under Mono a button's DialogResult
+                // closes a modal form at once, before this handler could reset it.)
                 this.DialogResult = DialogResult.None;
             }
             catch (Exception ex)
@@ -261,12 +262,11 @@ namespace DraviLio
         }
 
         /// <summary>
-        /// Stores the chosen connection's address, version, company and id in the exe's config file
-        /// and in the in-process settings. Any exception becomes sError and a false result.
+        /// Stores the chosen connection's address, version, company and id in the exe's config
+        /// file. Any exception becomes sError and a false result.
         /// </summary>
         private bool CheckDBConnection(string sConnID, string sDBConn, string sVersion, string sComp, ref string sError)
         {
-            //Update ConfigurationManger.AppSettings values
             this.Update();
             
             Cursor.Current = Cursors.WaitCursor;
@@ -314,14 +314,9 @@ namespace DraviLio
                     config.AppSettings.Settings["LastConn"].Value = sConnID;
                 }
 
-                // Modified writes only the settings that changed.
+                // Modified writes only the settings that changed. btnOK_Click reads them back
+                // from the file.
                 config.Save(ConfigurationSaveMode.Modified);
-
-                // Mirrors the saved values into the in-process settings that btnOK_Click reads.
-                ConfigurationManager.AppSettings["WebService"] = sDBConn;
-                ConfigurationManager.AppSettings["Company"] = sComp;
-                ConfigurationManager.AppSettings["WSVersion"] = sVersion;
-                ConfigurationManager.AppSettings["LastConn"] = sConnID;
 
                 return true;
             }
