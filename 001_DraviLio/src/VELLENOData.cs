@@ -57,7 +57,7 @@ namespace DraviLio
             if (rdr.FieldCount > 93)
             {
                 //new format for 60 month data
-                for (int i = 14; i < 37; i++)
+                for (int i = 14; i < 74; i++)
                 {
                     Value[i - 14] = Convert.ToInt32(rdr[i]);
                     Qty[i - 14] = Convert.ToInt32(rdr[i + 60]);
@@ -66,7 +66,7 @@ namespace DraviLio
             else
             {
                 //old format for 24 month data
-                for (int i = 14; i < 37; i++)
+                for (int i = 14; i < 38; i++)
                  {
                     Value[i - 14] = Convert.ToInt32(rdr[i]);
                     // In the 24-month layout each quantity sits 24 columns after its value, e.g.
@@ -324,7 +324,7 @@ namespace DraviLio
             DataRow dr = dt.NewRow();
             dr["Yr"] = Year;
             dr["Mth"] = Month;
-            dr["Brick"] = Brick;
+            dr["BrickID"] = Brick;
             dr["ShortDescription"] = ShortDescription;
             dr["LongDescription"] = LongDescription;
             dt.Rows.Add(dr);
