@@ -137,14 +137,23 @@ namespace DraviLio.Tests
 
         public bool Running => !ended.IsSet;
 
+        /// <summary>
+        /// Runs get on the UI thread and returns its result; a call that does not return within a
+        /// minute (a dialog left open, say) fails instead of hanging the run.
+        /// </summary>
         public T On<T>(Func<T> get)
         {
-            return (T)Main.Invoke(get);
+            if (!Main.InvokeRequired)
+                return get();
+            var call = Main.BeginInvoke(get);
+            if (!call.AsyncWaitHandle.WaitOne(TimeSpan.FromMinutes(1)))
+                throw new TimeoutException("The program did not answer within a minute");
+            return (T)Main.EndInvoke(call);
         }
 
         public void Do(Action action)
         {
-            Main.Invoke(action);
+            On(() => { action(); return true; });
         }
 
         /// <summary>
