@@ -187,11 +187,6 @@ namespace DraviLio.Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
-        public T Get<T>(string name) where T : Control
-        {
-            return On(() => Find<T>(Main, name));
-        }
-
         /// <summary>
         /// Waits for a message box, closes it and returns its text.
         /// </summary>
