@@ -122,11 +122,11 @@ namespace DraviLio
                 var result = _dataService.DoPostSync<LoadVELLENOImportResult>("VELLENO/GetVELLENOImport", wsp);
                 if (CheckResult("Loading lookups", result))
                 {
+                    acctTypes = result.AcctTypes;
                     LoadCombo(ceTypes, result.OrderTypes);
                     LoadCombo(ceBranches, result.Branches);
                     LoadCombo(ceAccts, result.AccountIDs);
                     LoadCombo(ceProds, result.ProductIDs);
-                    acctTypes = result.AcctTypes;
                 }
 
                 // Settings are applied after the combos are filled so that the saved keys can

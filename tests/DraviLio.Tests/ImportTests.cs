@@ -285,10 +285,10 @@ namespace DraviLio.Tests
                 app.Do(() =>
                 {
                     Combo(app, "ceTypes").SelectedIndex = 1;
-                    Combo(app, "ceAccts").SelectedIndex = 1;
+                    Combo(app, "ceAccts").SelectedIndex = 0;
                     RunningApp.Find<UltraCheckEditor>(app.Main, "ckNewAcct").Checked = true;
                     RunningApp.Find<UltraCheckEditor>(app.Main, "ckNewProd").Checked = true;
-                    Combo(app, "ceAcctTypes").SelectedIndex = 0;
+                    Combo(app, "ceAcctTypes").SelectedIndex = 1;
                     RunningApp.Find<UltraTextEditor>(app.Main, "tePrefix").Text = "NEW";
                     RunningApp.Find<UltraNumericEditor>(app.Main, "monthsEdit").Value = 36;
                 });
@@ -302,9 +302,9 @@ namespace DraviLio.Tests
                 Assert.Equal(folder, app.On(() => RunningApp.Find<UltraTextEditor>(app.Main, "teFile").Text));
                 Assert.Equal("Transfer order", app.On(() => Combo(app, "ceTypes").Text));
                 Assert.Equal("Sydney branch", app.On(() => Combo(app, "ceBranches").Text));
-                Assert.Equal("Outlet number", app.On(() => Combo(app, "ceAccts").Text));
+                Assert.Equal("Probe ID", app.On(() => Combo(app, "ceAccts").Text));
                 Assert.Equal("PFC", app.On(() => Combo(app, "ceProds").Text));
-                Assert.Equal("Wholesaler", app.On(() => Combo(app, "ceAcctTypes").Text));
+                Assert.Equal("Grocery", app.On(() => Combo(app, "ceAcctTypes").Text));
                 Assert.True(app.On(() => RunningApp.Find<UltraCheckEditor>(app.Main, "ckNewAcct").Checked));
                 Assert.True(app.On(() => RunningApp.Find<UltraCheckEditor>(app.Main, "ckNewProd").Checked));
                 Assert.Equal("NEW", app.On(() => RunningApp.Find<UltraTextEditor>(app.Main, "tePrefix").Text));
