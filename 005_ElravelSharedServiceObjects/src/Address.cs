@@ -89,7 +89,7 @@ namespace Elravel.Shared.ServiceObjects
             set
             {
                 this.selectedCountry = value;
-                base.RaisePropertyChanged("SelectedState");
+                base.RaisePropertyChanged("SelectedCountry");
             }
         }
 

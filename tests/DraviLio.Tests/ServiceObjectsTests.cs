@@ -65,7 +65,7 @@ namespace DraviLio.Tests
         }
 
         [Fact]
-        public void SelectingAnAccountRaisesPropertyChangedWithTheNewValue()
+        public void SelectingAnAccountOrACountryRaisesPropertyChangedUnderItsName()
         {
             var item = new AccountListItem();
             var seen = new List<string>();
@@ -76,6 +76,13 @@ namespace DraviLio.Tests
             item.Selected = true;
 
             Assert.Equal(new[] { "Selected=True", "Selected=True" }, seen);
+
+            var address = new Address();
+            seen.Clear();
+            address.PropertyChanged += (s, e) => seen.Add(e.PropertyName);
+            address.SelectedCountry = new GraphItem();
+            address.SelectedState = new GraphItem();
+            Assert.Equal(new[] { "SelectedCountry", "SelectedState" }, seen);
         }
     }
 }
