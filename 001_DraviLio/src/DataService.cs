@@ -83,6 +83,7 @@ namespace DraviLio
 
             BaseAddress = $"{wsAdd}_{serVer}";
 
+            client?.Dispose();
             client = new HttpClient(new HttpClientHandler()  {AutomaticDecompression = DecompressionMethods.GZip  });
             client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue(MEDIA_TYPE));
             client.DefaultRequestHeaders.CacheControl = new System.Net.Http.Headers.CacheControlHeaderValue { NoCache = true };
@@ -373,8 +374,8 @@ namespace DraviLio
             if (ex.Message != null && ex.Message.Contains("Not Authenticated"))
             {
                 // On the third attempt, first the previous token is tried, then one fresh login if
-                // the last reply came under 30 minutes ago; each path takes retry back by one so
-                // the loop makes one more attempt.
+                // the last reply came under 30 minutes ago and this is not the login post itself;
+                // each path takes retry back by one so the loop makes one more attempt.
                 if (retry == 2)
                 {
                     if (AuthUser.User.Token != AuthUser.User.LastToken)
@@ -383,7 +384,7 @@ namespace DraviLio
                         retry -= 1; // don't burn retry count on this disaster
                         return false;
                     }
-                    else if ((DateTime.Now - tLastCommunicationTime).TotalMinutes < iIdleTimeoutMinutes && loginAttempts < LOGIN_RETRY_COUNT && LoginAsUser(AuthUser.User.Password, AuthUser.User.AppKey, AuthUser.User.CompanyKey) == "")
+                    else if (Path != "Login" && (DateTime.Now - tLastCommunicationTime).TotalMinutes < iIdleTimeoutMinutes && loginAttempts < LOGIN_RETRY_COUNT && LoginAsUser(AuthUser.User.Password, AuthUser.User.AppKey, AuthUser.User.CompanyKey) == "")
                     {
                         retry -= 1;
                         loginAttempts += 1; // burn an login attempt, then back to the regular attempt.

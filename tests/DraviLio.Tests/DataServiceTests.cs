@@ -86,6 +86,22 @@ namespace DraviLio.Tests
         }
 
         [Fact]
+        public void ALoginPostThatIsNotAuthenticatedTooEndsTheCall()
+        {
+            LogIn();
+            AuthUser.User.Token = AuthUser.User.LastToken = "stale";
+            // Every call, the log-in post included, is not authenticated until the thirtieth.
+            int calls = 0;
+            using (var proxy = new ServiceProxy(service, (path, body, pass) => Interlocked.Increment(ref calls) > 30 ? pass() : @"{""Error"":{""Message"":""Not Authenticated""}}"))
+            {
+                data.Refresh($"http://localhost:{proxy.Port}/fieldsales", "1", "DEMO");
+                Assert.Contains("Not Authenticated", Assert.ThrowsAny<Exception>(() => Lookups()).Message);
+                // Three tries of the call, then three of the one fresh log-in.
+                Assert.Equal(6, calls);
+            }
+        }
+
+        [Fact]
         public void AnErrorInTheAnswerBecomesAnExceptionWithoutRetry()
         {
             LogIn();

@@ -5,8 +5,10 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Http;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
@@ -30,13 +32,18 @@ namespace DraviLio.Tests
         public static string ConfigFile => Path.Combine(Dir, "DraviLio.exe.config");
         public int Port { get; }
 
-        public ServiceFixture()
+        public static int FreePort()
         {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
+            return port;
+        }
 
+        public ServiceFixture()
+        {
+            Port = FreePort();
             service = Process.Start(new ProcessStartInfo("mono", $"\"{Path.Combine(Dir, "FieldSalesService.exe")}\" {Port}")
             {
                 UseShellExecute = false,
@@ -85,6 +92,62 @@ namespace DraviLio.Tests
         {
             if (!service.HasExited)
                 service.Kill();
+        }
+    }
+
+    /// <summary>
+    /// Stands between the program and the stand-in service, for a service that fails or answers
+    /// late: each call goes to answer with its path, its body and a function that passes it on to
+    /// the service, and gets back what answer returns. The config's connection points at it.
+    /// </summary>
+    public sealed class ServiceProxy : IDisposable
+    {
+        private readonly HttpListener listener = new HttpListener();
+        private readonly HttpClient client = new HttpClient();
+
+        public int Port { get; } = ServiceFixture.FreePort();
+
+        public ServiceProxy(ServiceFixture service, Func<string, string, Func<string>, string> answer)
+        {
+            listener.Prefixes.Add($"http://localhost:{Port}/");
+            listener.Start();
+            File.WriteAllText(ServiceFixture.ConfigFile, File.ReadAllText(ServiceFixture.ConfigFile).Replace("localhost:" + service.Port, "localhost:" + Port));
+            new Thread(() =>
+            {
+                while (listener.IsListening)
+                {
+                    HttpListenerContext context;
+                    try { context = listener.GetContext(); }
+                    catch (HttpListenerException) { return; }
+                    ThreadPool.QueueUserWorkItem(_ => Pass(context, $"http://localhost:{service.Port}{context.Request.RawUrl}", answer));
+                }
+            }) { IsBackground = true }.Start();
+        }
+
+        private void Pass(HttpListenerContext context, string url, Func<string, string, Func<string>, string> answer)
+        {
+            try
+            {
+                string body;
+                using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
+                    body = reader.ReadToEnd();
+                var reply = Encoding.UTF8.GetBytes(answer(context.Request.Url.AbsolutePath, body, () => context.Request.HttpMethod == "GET"
+                    ? client.GetStringAsync(url).Result
+                    : client.PostAsync(url, new StringContent(body, Encoding.UTF8, "text/json")).Result.Content.ReadAsStringAsync().Result));
+                context.Response.ContentType = "text/json";
+                context.Response.OutputStream.Write(reply, 0, reply.Length);
+                context.Response.Close();
+            }
+            catch (Exception)
+            {
+                // The program dropped the call before its answer.
+                context.Response.Abort();
+            }
+        }
+
+        public void Dispose()
+        {
+            listener.Close();
         }
     }
 
