@@ -259,6 +259,9 @@ namespace DraviLio
                         if (CheckResult("Stage " + param.Stage, result) == true)
                         {
                             LogEvent(LogType.INFO, "*", append: true);
+                            // Stage 4 is not taken as done before its worker has returned the row
+                            // count that stages 5 and 6 page by, so its call is not aborted.
+                            if (iStage == 4 && result.ReturnVal == 0 && currStatus.Key == 1) continue;
                             currStatus.Key = result.ReturnVal;
                             currStatus.Desc = result.ErrorDesc;
 
@@ -363,16 +366,16 @@ namespace DraviLio
                 {
                     // Stages 5 and 6 are sent in ranges of 5000. For example, with OrderMaxCount
                     // 12000 the ranges are 1–5001, 5002–10002 and 10003–15003. Paging stops once
-                    // ToIdx reaches the count, or after any unsuccessful call.
+                    // ToIdx reaches the count; an unsuccessful call fails the stage.
                     param.FromIdx = 1;
                     bool completed = false;
                     while (!completed)
                     {
                         param.ToIdx = param.FromIdx + 5000;
                         var result = _bgDataService.DoPostSync<RunVELLENOImportResult>("VELLENO/RunVELLENOStage", param, true);
-                        // An unsuccessful page ends the paging quietly, and the worker still
-                        // reports success afterwards.
-                        if (result.IsSuccessful == false || param.ToIdx >= OrderMaxCount)
+                        if (result.IsSuccessful == false)
+                            throw new Exception(result.ErrorDesc);
+                        if (param.ToIdx >= OrderMaxCount)
                             completed = true;
                         else
                             param.FromIdx = param.ToIdx + 1;
@@ -411,6 +414,7 @@ namespace DraviLio
 
         private bool UploadData()
         {
+            bool uploaded = true;
             if (Convert.ToInt32(ceImpType.Value) == 3 || Convert.ToInt32(ceImpType.Value) == 4)
             {
                 foreach (string file in Directory.EnumerateFiles(teFile.Text))
@@ -440,7 +444,7 @@ namespace DraviLio
                         // Folder-format files have a header row. Fields are comma-separated and
                         // quoted with double quotes, lines starting with # are comments, and only
                         // quoted values are trimmed.
-                        var csv = new CsvReader(new StreamReader(file), true, ',', '"', '\0', '#', ValueTrimmingOptions.QuotedOnly);
+                        using var csv = new CsvReader(new StreamReader(file), true, ',', '"', '\0', '#', ValueTrimmingOptions.QuotedOnly);
                         var dataTable = CreateProductImportDataTable();
 
                         while (csv.ReadNextRecord())
@@ -463,7 +467,7 @@ namespace DraviLio
                                 // On a failed upload, the loop stops without clearing the rows.
                                 // The rows that remain are then sent once more by the final upload
                                 // below.
-                                if (!UploadTable(dataTable, iRecord, "Product")) break;
+                                if (!UploadTable(dataTable, iRecord, "Product")) { uploaded = false; break; }
                                 dataTable.Rows.Clear();
                                 // Pumps messages so that the progress bar and the Cancel button
                                 // respond during the long synchronous loop.
@@ -476,7 +480,7 @@ namespace DraviLio
                         // Sends the last partial batch. An empty file sends nothing.
                         if (dataTable.Rows.Count > 0)
                         {
-                            UploadTable(dataTable, iRecord, "Product");
+                            uploaded &= UploadTable(dataTable, iRecord, "Product");
                             Application.DoEvents();
                         }
                     }
@@ -495,7 +499,7 @@ namespace DraviLio
                         LogEvent(LogType.INFO, String.Format("Uploading Probe records to database ({0} lines)", iLine));
 
                         int iRecord = 0;
-                        var csv = new CsvReader(new StreamReader(file), true, ',', '"', '\0', '#', ValueTrimmingOptions.QuotedOnly);
+                        using var csv = new CsvReader(new StreamReader(file), true, ',', '"', '\0', '#', ValueTrimmingOptions.QuotedOnly);
                         var dataTable = CreateProbeImportDataTable();
 
                         while (csv.ReadNextRecord())
@@ -512,7 +516,7 @@ namespace DraviLio
 
                             if (iRecord > 0 && (iRecord % batchCount) == 0)
                             {
-                                if (!UploadTable(dataTable, iRecord, "Probe")) break;
+                                if (!UploadTable(dataTable, iRecord, "Probe")) { uploaded = false; break; }
                                 dataTable.Rows.Clear();
                                 Application.DoEvents();
                             }
@@ -522,7 +526,7 @@ namespace DraviLio
 
                         if (dataTable.Rows.Count > 0)
                         {
-                            UploadTable(dataTable, iRecord, "Probe");
+                            uploaded &= UploadTable(dataTable, iRecord, "Probe");
                             Application.DoEvents();
                         }
                     }
@@ -541,7 +545,7 @@ namespace DraviLio
                         LogEvent(LogType.INFO, String.Format("Uploading Brick records to database ({0} lines)", iLine));
 
                         int iRecord = 0;
-                        var csv = new CsvReader(new StreamReader(file), true, ',', '"', '\0', '#', ValueTrimmingOptions.QuotedOnly);
+                        using var csv = new CsvReader(new StreamReader(file), true, ',', '"', '\0', '#', ValueTrimmingOptions.QuotedOnly);
                         var dataTable = CreateBrickImportDataTable();
 
                         while (csv.ReadNextRecord())
@@ -558,7 +562,7 @@ namespace DraviLio
 
                             if (iRecord > 0 && (iRecord % batchCount) == 0)
                             {
-                                if (!UploadTable(dataTable, iRecord, "Brick")) break;
+                                if (!UploadTable(dataTable, iRecord, "Brick")) { uploaded = false; break; }
                                 dataTable.Rows.Clear();
                                 Application.DoEvents();
                             }
@@ -568,7 +572,7 @@ namespace DraviLio
 
                         if (dataTable.Rows.Count > 0)
                         {
-                            UploadTable(dataTable, iRecord, "Brick");
+                            uploaded &= UploadTable(dataTable, iRecord, "Brick");
                             Application.DoEvents();
                         }
                     }
@@ -587,7 +591,7 @@ namespace DraviLio
                         LogEvent(LogType.INFO, String.Format("Uploading Outlet records to database ({0} lines)", iLine));
 
                         int iRecord = 0;
-                        var csv = new CsvReader(new StreamReader(file), true, ',', '"', '\0', '#', ValueTrimmingOptions.QuotedOnly);
+                        using var csv = new CsvReader(new StreamReader(file), true, ',', '"', '\0', '#', ValueTrimmingOptions.QuotedOnly);
                         var dataTable = CreateOutletImportDataTable();
 
                         while (csv.ReadNextRecord())
@@ -604,7 +608,7 @@ namespace DraviLio
 
                             if (iRecord > 0 && (iRecord % batchCount) == 0)
                             {
-                                if (!UploadTable(dataTable, iRecord, "Outlet")) break;
+                                if (!UploadTable(dataTable, iRecord, "Outlet")) { uploaded = false; break; }
                                 dataTable.Rows.Clear();
                                 Application.DoEvents();
                             }
@@ -614,7 +618,7 @@ namespace DraviLio
 
                         if (dataTable.Rows.Count > 0)
                         {
-                            UploadTable(dataTable, iRecord, "Outlet");
+                            uploaded &= UploadTable(dataTable, iRecord, "Outlet");
                             Application.DoEvents();
                         }
                     }
@@ -637,7 +641,7 @@ namespace DraviLio
                 int iRecord = 0;
                 // The single-file format has no header row and uses the reader's default
                 // delimiters.
-                var csv = new CsvReader(new StreamReader(teFile.Text), false);
+                using var csv = new CsvReader(new StreamReader(teFile.Text), false);
                 var dataTable = CreateImportDataTable();
 
                 while (csv.ReadNextRecord())
@@ -659,7 +663,7 @@ namespace DraviLio
 
                     if (iRecord > 0 && (iRecord % batchCount) == 0)
                     {
-                        if (!UploadTable(dataTable, iRecord)) break;
+                        if (!UploadTable(dataTable, iRecord)) { uploaded = false; break; }
                         dataTable.Rows.Clear();
                         Application.DoEvents();
                     }
@@ -671,12 +675,12 @@ namespace DraviLio
                 {
                     // The final upload goes to the endpoint without a table name, the same one
                     // used for the batches above.
-                    UploadTable(dataTable, iRecord);
+                    uploaded &= UploadTable(dataTable, iRecord);
                     Application.DoEvents();
                 }
             }
-            // This method always returns true, including after a cancel or a failed batch.
-            return true;
+            // False once any batch or final upload has failed; a cancel still returns true.
+            return uploaded;
         }
 
         private bool UploadTable(DataTable dt, int currentRow, string tableName = "")

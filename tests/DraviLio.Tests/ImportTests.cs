@@ -2,8 +2,10 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
+using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace DraviLio.Tests
@@ -67,6 +69,14 @@ namespace DraviLio.Tests
         {
             try { app.Until(() => app.Status.Contains(text) || app.Status.Contains("Import stopped"), seconds, text); }
             catch (TimeoutException) { throw new TimeoutException($"No \"{text}\" in the status box:\n{app.Status}"); }
+        }
+
+        /// <summary>
+        /// Waits for a started import to end, done or not.
+        /// </summary>
+        private static void WaitForTheEnd(RunningApp app, int seconds)
+        {
+            app.Until(() => !app.Tool("btnCancel").Enabled, seconds, "the end of the import");
         }
 
         private static bool Enabled(RunningApp app, string tool)
@@ -171,6 +181,80 @@ namespace DraviLio.Tests
             Assert.Contains(lines, l => l.Contains("stage 4, 26 sales rows held; answered success, ReturnVal 26"));
             Assert.Contains(lines, l => l.Contains("stage 5, 26 sales rows held, rows 1 to 5001: 26"));
             Assert.Equal(Enumerable.Range(1, 8), Enumerable.Range(1, 8).Where(n => lines.Any(l => l.Contains($"RunVELLENOStage: got stage {n},"))));
+        }
+
+        /// <summary>
+        /// A combined file of 7200 sales rows, which stages 5 and 6 take in two pages.
+        /// </summary>
+        private string TwoPagesOfRows()
+        {
+            var file = Path.Combine(folder, "sales.csv");
+            File.WriteAllLines(file, Enumerable.Range(100, 300).Select(p => CombinedLine(p.ToString(), 24, Enumerable.Repeat(1, 24).ToArray())));
+            return file;
+        }
+
+        private static bool IsStage(string path, string body, int stage)
+        {
+            return path.EndsWith("RunVELLENOStage") && (int)JObject.Parse(body)["Stage"] == stage;
+        }
+
+        [Fact]
+        public void AStageFourAnswerThatComesAfterItsPollStillSetsThePages()
+        {
+            var file = TwoPagesOfRows();
+            using (new ServiceProxy(service, (path, body, pass) =>
+            {
+                var answer = pass();
+                if (IsStage(path, body, 4))
+                    Thread.Sleep(15000);
+                return answer;
+            }))
+            using (var app = LoggedIn())
+            {
+                Choose(app, 0, file);
+                Click(app, "btnStart");
+                WaitFor(app, "Import done", 240);
+                Assert.Contains("Import done", app.Status);
+            }
+
+            Assert.Contains(service.Lines, l => l.Contains("stage 5, 7200 sales rows held, rows 5002 to 10002"));
+            Assert.Contains(service.Lines, l => l.Contains("stage 6, 7200 sales rows held, rows 5002 to 10002"));
+        }
+
+        [Fact]
+        public void AnUploadThatFailsRunsNoStage()
+        {
+            var file = Path.Combine(folder, "sales.csv");
+            File.WriteAllLines(file, new[] { CombinedLine("100", 24, new[] { 5 }) });
+            using (new ServiceProxy(service, (path, body, pass) => path.EndsWith("Table")
+                ? @"{""IsSuccessful"":false,""ReasonsForFailure"":[{""Key"":1,""Desc"":""The table could not be stored""}]}" : pass()))
+            using (var app = LoggedIn())
+            {
+                Choose(app, 0, file);
+                Click(app, "btnStart");
+                WaitForTheEnd(app, 120);
+
+                Assert.Contains("Error - Uploading  data - The table could not be stored", app.Status);
+                Assert.DoesNotContain("Running Stage", app.Status);
+            }
+        }
+
+        [Fact]
+        public void APageThatFailsStopsTheImportWithItsError()
+        {
+            var file = TwoPagesOfRows();
+            using (new ServiceProxy(service, (path, body, pass) => IsStage(path, body, 5) && (int)JObject.Parse(body)["FromIdx"] > 1
+                ? @"{""IsSuccessful"":false,""ReturnVal"":2,""ErrorDesc"":""Page 2 could not be run""}" : pass()))
+            using (var app = LoggedIn())
+            {
+                Choose(app, 0, file);
+                Click(app, "btnStart");
+                WaitForTheEnd(app, 240);
+
+                Assert.Contains("Error - Page 2 could not be run... (see logs for details)", app.Status);
+                Assert.DoesNotContain("Running Stage 6 of 8", app.Status);
+                Assert.DoesNotContain("Import done", app.Status);
+            }
         }
 
         [Fact]
