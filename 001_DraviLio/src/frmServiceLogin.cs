@@ -334,9 +334,9 @@ namespace DraviLio
 
         private void tePass_KeyDown(object sender, KeyEventArgs e)
         {
-            // Enter in the password box runs the same login as the OK button; the handler ignores
-            // its arguments.
-            if (e.KeyValue == 13)
+            // Enter in the password box runs the same login as the OK button, while that button is
+            // enabled; the handler ignores its arguments.
+            if (e.KeyValue == 13 && btnOK.Enabled)
             {
                 btnOK_Click(null, null);
             }
