@@ -17,7 +17,6 @@ namespace Elravel.Shared.ServiceObjects
         private GraphItem selectedCountry;
 
         private GraphItem selectedState;
-        private GraphItem selectedState2 { get; set; }
 
         public int FieldKey { get; set; }
 
