@@ -86,7 +86,7 @@ namespace DraviLio
             client?.Dispose();
             client = new HttpClient(new HttpClientHandler()  {AutomaticDecompression = DecompressionMethods.GZip  });
             client.DefaultRequestHeaders.Accept.Add(new MediaTypeWithQualityHeaderValue(MEDIA_TYPE));
-            client.DefaultRequestHeaders.CacheControl = new System.Net.Http.Headers.CacheControlHeaderValue { NoCache = true };
+            client.DefaultRequestHeaders.CacheControl = new CacheControlHeaderValue { NoCache = true };
             client.MaxResponseContentBufferSize = Int32.MaxValue;
             client.BaseAddress = new Uri(BaseAddress);
             // A sixty-minute timeout lets long imports finish, but a call that hangs blocks the
@@ -100,7 +100,7 @@ namespace DraviLio
         /// </summary>
         public void ResetCancelToken()
         {
-            _cts = new System.Threading.CancellationTokenSource();
+            _cts = new CancellationTokenSource();
         }
 
         public void CancelRequests()
@@ -286,8 +286,8 @@ namespace DraviLio
 
                     StringContent strContent = new StringContent(json, Encoding.UTF8, MEDIA_TYPE);
 
-                    string rqeust = $"{client.BaseAddress?.ToString()}//{sPath}";
-                    HttpResponseMessage response = CanCancel ? client.PostAsync(rqeust, strContent, _cts.Token).Result : client.PostAsync(rqeust, strContent).Result;
+                    string request = $"{client.BaseAddress?.ToString()}//{sPath}";
+                    HttpResponseMessage response = CanCancel ? client.PostAsync(request, strContent, _cts.Token).Result : client.PostAsync(request, strContent).Result;
 
                     return ParseResponseFromServer<resultType>(response, sPath, parameter.SessionID);
                 }
@@ -417,9 +417,9 @@ namespace DraviLio
             result = JsonConvert.DeserializeObject<T>(content, settings);
         
             // Update Token
-            if (!string.IsNullOrEmpty(((WebServiceResultPacket)((object)result)).Token))
+            if (!string.IsNullOrEmpty(((WebServiceResultPacket)(object)result).Token))
             {
-                string sToken = ((WebServiceResultPacket)((object)result)).Token;
+                string sToken = ((WebServiceResultPacket)(object)result).Token;
 
                 // A token equal to the current or previous one is ignored, so LastToken always
                 // keeps the one before the current.
@@ -435,11 +435,11 @@ namespace DraviLio
             tLastCommunicationTime = DateTime.Now;
 
             // check for errors                             
-            if (((WebServiceResultPacket)((object)result)).Error != null)
+            if (((WebServiceResultPacket)(object)result).Error != null)
             {
                 // A service-side error becomes an exception, so it goes through RetryLogic just as
                 // a transport failure does.
-                throw new Exception("Web Service Error: " + ((WebServiceResultPacket)((object)result)).Error.Message + Environment.NewLine + Environment.NewLine + "Stack Trace: " + Environment.NewLine + ((WebServiceResultPacket)((object)result)).Error.StackTrace);
+                throw new Exception("Web Service Error: " + ((WebServiceResultPacket)(object)result).Error.Message + Environment.NewLine + Environment.NewLine + "Stack Trace: " + Environment.NewLine + ((WebServiceResultPacket)(object)result).Error.StackTrace);
             }
 
 
