@@ -52,22 +52,22 @@ namespace DraviLio
                 //Populate the dropdown with connections
                 cmbDb.Items.Clear();
 
-                System.Xml.XmlDocument x = new System.Xml.XmlDocument();
+                XmlDocument configXml = new XmlDocument();
                 // The file is read as plain XML because the connection list sits in a custom
                 // section, not in appSettings.
-                x.Load(new System.Uri(caller.GetType().Assembly.CodeBase).LocalPath + ".config");
+                configXml.Load(new Uri(caller.GetType().Assembly.CodeBase).LocalPath + ".config");
 
-                System.Xml.XmlNode cd = x.SelectSingleNode("configuration/connections/login");
-                if (cd != null)
+                XmlNode loginNode = configXml.SelectSingleNode("configuration/connections/login");
+                if (loginNode != null)
                 {
-                    foreach (System.Xml.XmlNode c in cd)
+                    foreach (XmlNode connection in loginNode)
                     {
                         // The XmlNode itself is stored as the item value so later handlers can
                         // read connid, connstr, ver and comp from it. A node without desc throws
                         // and aborts the whole list.
-                        cmbDb.Items.Add(c, c.Attributes["desc"].Value.ToString());
+                        cmbDb.Items.Add(connection, connection.Attributes["desc"].Value);
 
-                        if (strConn == c.Attributes["connid"].Value.ToString())
+                        if (strConn == connection.Attributes["connid"].Value)
                         {
                             // With duplicate connids the later match wins, since each match
                             // overwrites the selection.
@@ -125,7 +125,7 @@ namespace DraviLio
                 {
                     for (int i = 0; i < cmbDb.Items.Count; i++)
                     {
-                        if (((System.Xml.XmlNode)cmbDb.Items[i].DataValue).Attributes["connid"].Value.ToString() == connid)
+                        if (((XmlNode)cmbDb.Items[i].DataValue).Attributes["connid"].Value == connid)
                         {
                             cmbDb.SelectedIndex = i;
                             return;
@@ -230,23 +230,23 @@ namespace DraviLio
             {
                 btnOK.Enabled = true;
                 
-                System.Xml.XmlNode selection = (System.Xml.XmlNode)cmbDb.SelectedItem.DataValue;
+                XmlNode selection = (XmlNode)cmbDb.SelectedItem.DataValue;
                 
                 if (selection != null)
                 {
-                    Common.SetKey(caller, "LastConn", selection.Attributes["desc"].Value.ToString());
+                    Common.SetKey(caller, "LastConn", selection.Attributes["desc"].Value);
                     
                     string sError = "";
                     
-                    while (!CheckDBConnection(selection.Attributes["connid"].Value.ToString(), selection.Attributes["connstr"].Value.ToString(), selection.Attributes["ver"].Value.ToString(), selection.Attributes["comp"].Value.ToString(), ref sError))
+                    while (!CheckDBConnection(selection.Attributes["connid"].Value, selection.Attributes["connstr"].Value, selection.Attributes["ver"].Value, selection.Attributes["comp"].Value, ref sError))
                     {
                         if (MessageBox.Show(sError + "\r\n\r\nEdit connections?", "Information", MessageBoxButtons.OKCancel) == DialogResult.OK)
                         {
-                            EditConnections(selection.Attributes["connstr"].Value.ToString());
+                            EditConnections(selection.Attributes["connstr"].Value);
 
                             // Read again because EditConnections reloads the list and may change
                             // the selection.
-                            selection = (System.Xml.XmlNode)cmbDb.SelectedItem.DataValue;
+                            selection = (XmlNode)cmbDb.SelectedItem.DataValue;
                         }
                         else
                         {
@@ -272,9 +272,9 @@ namespace DraviLio
             Cursor.Current = Cursors.WaitCursor;
             try
             {
-                string codebase = new System.Uri(caller.GetType().Assembly.CodeBase).LocalPath;
+                string codebase = new Uri(caller.GetType().Assembly.CodeBase).LocalPath;
                 // Opens the config of DraviLio.exe in the caller assembly's folder.
-                System.Configuration.Configuration config = ConfigurationManager.OpenExeConfiguration(Path.GetDirectoryName(codebase) + "\\DraviLio.exe");
+                Configuration config = ConfigurationManager.OpenExeConfiguration(Path.GetDirectoryName(codebase) + "\\DraviLio.exe");
                 
                 // Each key is added when missing and overwritten otherwise, so a config without
                 // these keys gains them.
@@ -336,7 +336,7 @@ namespace DraviLio
         {
             // Enter in the password box runs the same login as the OK button, while that button is
             // enabled; the handler ignores its arguments.
-            if (e.KeyValue == 13 && btnOK.Enabled)
+            if (e.KeyCode == Keys.Enter && btnOK.Enabled)
             {
                 btnOK_Click(null, null);
             }
