@@ -36,18 +36,18 @@ namespace DraviLio
 
         public void PopulateFromCsv(CsvReader rdr)
         {
-            ID = rdr[0].ToString();
-            ProbeID = rdr[1].ToString();
-            Displayname = rdr[2].ToString();
-            Address1 = rdr[3].ToString();
-            Address2 = rdr[4].ToString();
-            Suburb = rdr[5].ToString();
-            PCode = rdr[6].ToString();
+            ID = rdr[0];
+            ProbeID = rdr[1];
+            Displayname = rdr[2];
+            Address1 = rdr[3];
+            Address2 = rdr[4];
+            Suburb = rdr[5];
+            PCode = rdr[6];
             // Column 7 is not read.
-            BrickID = rdr[8].ToString();
-            BrickDesc = rdr[9].ToString();
-            Seq = rdr[10].ToString();
-            ProdId = rdr[11].ToString();
+            BrickID = rdr[8];
+            BrickDesc = rdr[9];
+            Seq = rdr[10];
+            ProdId = rdr[11];
             // Convert throws on non-numeric text, which aborts this record.
             Year = Convert.ToInt32(rdr[12]);
             Month = Convert.ToInt32(rdr[13]);
@@ -141,12 +141,12 @@ namespace DraviLio
 
         public void PopulateFromCsv(CsvReader rdr)
         {
-            OutletNumber = rdr[1].ToString();
-            PFC = rdr[2].ToString();
+            OutletNumber = rdr[1];
+            PFC = rdr[2];
             // Column 0 holds the period as digits: the first four are the year, the next two the
             // month. A shorter string throws.
-            Year = Convert.ToInt32(rdr[0].ToString().Substring(0, 4));
-            Month = Convert.ToInt32(rdr[0].ToString().Substring(4, 2));
+            Year = Convert.ToInt32(rdr[0].Substring(0, 4));
+            Month = Convert.ToInt32(rdr[0].Substring(4, 2));
             Qty = Convert.ToInt32(rdr[3]);
             Value = Convert.ToInt32(rdr[4]);
         }
@@ -200,24 +200,24 @@ namespace DraviLio
 
         public void PopulateFromCsv(CsvReader rdr)
         {
-            Year = Convert.ToInt32(rdr[0].ToString().Substring(0, 4));
-            Month = Convert.ToInt32(rdr[0].ToString().Substring(4, 2));
-            OutletNumber = rdr[1].ToString();
-            Name = rdr[2].ToString();
-            Address1 = rdr[3].ToString();
-            Address2 = rdr[4].ToString();
-            Suburb = rdr[5].ToString();
-            State = rdr[6].ToString();
-            PostCode = rdr[7].ToString();
-            BannerGroupCode = rdr[8].ToString();
-            BannerGroupDescription = rdr[9].ToString();
-            EntityTypeCode = rdr[10].ToString();
-            EntityTypeDescription = rdr[11].ToString();
-            OutletTypeDescription = rdr[12].ToString();
-            Status = rdr[13].ToString();
-            Brick = rdr[14].ToString();
-            ActualRetailBrick = rdr[15].ToString();
-            ProbeExclusion = rdr[16].ToString();
+            Year = Convert.ToInt32(rdr[0].Substring(0, 4));
+            Month = Convert.ToInt32(rdr[0].Substring(4, 2));
+            OutletNumber = rdr[1];
+            Name = rdr[2];
+            Address1 = rdr[3];
+            Address2 = rdr[4];
+            Suburb = rdr[5];
+            State = rdr[6];
+            PostCode = rdr[7];
+            BannerGroupCode = rdr[8];
+            BannerGroupDescription = rdr[9];
+            EntityTypeCode = rdr[10];
+            EntityTypeDescription = rdr[11];
+            OutletTypeDescription = rdr[12];
+            Status = rdr[13];
+            Brick = rdr[14];
+            ActualRetailBrick = rdr[15];
+            ProbeExclusion = rdr[16];
         }
 
         public void AddTempTableRow(DataTable dt)
@@ -267,15 +267,15 @@ namespace DraviLio
 
         public void PopulateFromCsv(CsvReader rdr)
         {
-            Year = Convert.ToInt32(rdr[0].ToString().Substring(0, 4));
-            Month = Convert.ToInt32(rdr[0].ToString().Substring(4, 2));
-            PFC = rdr[1].ToString();
-            ProductCode = rdr[2].ToString();
-            PackCode = rdr[3].ToString();
-            ProdDesc = rdr[4].ToString();
-            PackLongDesc = rdr[5].ToString();
+            Year = Convert.ToInt32(rdr[0].Substring(0, 4));
+            Month = Convert.ToInt32(rdr[0].Substring(4, 2));
+            PFC = rdr[1];
+            ProductCode = rdr[2];
+            PackCode = rdr[3];
+            ProdDesc = rdr[4];
+            PackLongDesc = rdr[5];
             // Columns 6 and 7 are not read.
-            APN = rdr[8].ToString();
+            APN = rdr[8];
         }
 
         public void AddTempTableRow(DataTable dt)
@@ -312,11 +312,11 @@ namespace DraviLio
 
         public void PopulateFromCsv(CsvReader rdr)
         {
-            Year = Convert.ToInt32(rdr[0].ToString().Substring(0, 4));
-            Month = Convert.ToInt32(rdr[0].ToString().Substring(4, 2));
-            Brick = rdr[1].ToString();
-            ShortDescription = rdr[2].ToString();
-            LongDescription = rdr[3].ToString();
+            Year = Convert.ToInt32(rdr[0].Substring(0, 4));
+            Month = Convert.ToInt32(rdr[0].Substring(4, 2));
+            Brick = rdr[1];
+            ShortDescription = rdr[2];
+            LongDescription = rdr[3];
         }
 
         public void AddTempTableRow(DataTable dt)

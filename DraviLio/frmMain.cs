@@ -55,8 +55,8 @@ namespace DraviLio
         private const int batchCount = 25000;
         private const string logKeyword = "see logs for details";
         /// <summary>
-        /// Key 1 means the stage is still running, 0 means done and 2 means failed. The worker and
-        /// the polling loop both write to it.
+        /// Key holds a Status: RUNNING while the stage runs, COMPLETE once it is done and ERROR when
+        /// it failed. The worker and the polling loop both write to it.
         /// </summary>
         private ChoiceInt currStatus;
 
@@ -241,12 +241,12 @@ namespace DraviLio
 
                     // Marks the stage as running before the worker starts, so that the loop below
                     // waits for it.
-                    currStatus = new ChoiceInt() { Key = 1 };
+                    currStatus = new ChoiceInt() { Key = (int)Status.RUNNING };
                     RunStage(param);
                     // The last stage is started but never polled, so the loop moves on right away
                     // and the run ends without waiting for it. Polling also stops once the worker
-                    // reports success (Key 0) or cancelled is set.
-                    while (currStatus.Key == 1 && iStage < maxStages && !cancelled)
+                    // reports success (COMPLETE) or cancelled is set.
+                    while (currStatus.Key == (int)Status.RUNNING && iStage < maxStages && !cancelled)
                     {
                         // The server is asked for the stage status every 10 seconds. For example,
                         // a stage that takes 95 seconds is polled 10 times.
@@ -261,11 +261,11 @@ namespace DraviLio
                             LogEvent(LogType.INFO, "*", append: true);
                             // Stage 4 is not taken as done before its worker has returned the row
                             // count that stages 5 and 6 page by, so its call is not aborted.
-                            if (iStage == 4 && result.ReturnVal == 0 && currStatus.Key == 1) continue;
+                            if (iStage == 4 && result.ReturnVal == (int)Status.COMPLETE && currStatus.Key == (int)Status.RUNNING) continue;
                             currStatus.Key = result.ReturnVal;
                             currStatus.Desc = result.ErrorDesc;
 
-                            if (currStatus.Key == 0)
+                            if (currStatus.Key == (int)Status.COMPLETE)
                             {
                                 comp += 1;
                                 LogEvent(LogType.INFO, " done", append: true);
@@ -274,7 +274,7 @@ namespace DraviLio
                                 // resulting OperationCanceledException.
                                 _bgDataService.CancelRequests();
                             }
-                            else if (currStatus.Key == 2) // error
+                            else if (currStatus.Key == (int)Status.ERROR)
                             {
                                 _bgDataService.CancelRequests();
                                 // A stage error ends the whole run through the catch below. Later
@@ -400,7 +400,7 @@ namespace DraviLio
         {
             if (e.ProgressPercentage == 1)
             {
-                currStatus.Key = 0;
+                currStatus.Key = (int)Status.COMPLETE;
                 currStatus.Desc = "";
             }
             else
@@ -654,7 +654,7 @@ namespace DraviLio
 
                     // Only rows whose last field is "T0" are kept. iRecord still counts every row,
                     // so batches can be smaller than batchCount, or even empty.
-                    if (csv[csv.FieldCount - 1].ToString() == "T0")
+                    if (csv[csv.FieldCount - 1] == "T0")
                     {
                         var rec = new VELLENOData();
                         rec.PopulateFromCsv(csv);
@@ -707,12 +707,12 @@ namespace DraviLio
             var result = _dataService.DoPostSync<RunVELLENOImportResult>("VELLENO/CHeckVELLENOImportStage", Param);
             if (CheckResult("Stage " + Param.Stage, result) == true)
             {
-                // A status of 2 is raised as an exception. A failed check counts as still running
-                // (1).
-                if (result.ReturnVal == 2) throw new Exception(result.ErrorDesc);
+                // An ERROR status is raised as an exception. A failed check counts as still
+                // RUNNING.
+                if (result.ReturnVal == (int)Status.ERROR) throw new Exception(result.ErrorDesc);
                 return result.ReturnVal;
             }
-            return 1;
+            return (int)Status.RUNNING;
         }
 
         /// <summary>
@@ -943,19 +943,19 @@ namespace DraviLio
             // months. Values that are not numeric make Convert throw here, and that exception is
             // caught by LoadLookups.
             ceImpType.SelectedIndex = appConfigFile.AppSettings.Settings["ImportTypeIndex"] != null ? Convert.ToInt32(appConfigFile.AppSettings.Settings["ImportTypeIndex"].Value) : 0;
-            teFile.Text = appConfigFile.AppSettings.Settings["FileName"] != null ? appConfigFile.AppSettings.Settings["FileName"].Value.ToString() : "";
-            ceTypes.Value = appConfigFile.AppSettings.Settings["OrderType"] != null ? appConfigFile.AppSettings.Settings["OrderType"].Value.ToString() : "";
-            ceAccts.Value = appConfigFile.AppSettings.Settings["AccountField"] != null ? appConfigFile.AppSettings.Settings["AccountField"].Value.ToString() : "";
-            ceProds.Value = appConfigFile.AppSettings.Settings["ProductField"] != null ? appConfigFile.AppSettings.Settings["ProductField"].Value.ToString() : "";
-            ceBranches.Value = appConfigFile.AppSettings.Settings["Branch"] != null ? appConfigFile.AppSettings.Settings["Branch"].Value.ToString() : "";
-            ceAcctTypes.Value = appConfigFile.AppSettings.Settings["AcctType"] != null ? appConfigFile.AppSettings.Settings["AcctType"].Value.ToString() : "";
-            tePrefix.Text = appConfigFile.AppSettings.Settings["Prefix"] != null ? appConfigFile.AppSettings.Settings["Prefix"].Value.ToString() : "";
+            teFile.Text = appConfigFile.AppSettings.Settings["FileName"] != null ? appConfigFile.AppSettings.Settings["FileName"].Value : "";
+            ceTypes.Value = appConfigFile.AppSettings.Settings["OrderType"] != null ? appConfigFile.AppSettings.Settings["OrderType"].Value : "";
+            ceAccts.Value = appConfigFile.AppSettings.Settings["AccountField"] != null ? appConfigFile.AppSettings.Settings["AccountField"].Value : "";
+            ceProds.Value = appConfigFile.AppSettings.Settings["ProductField"] != null ? appConfigFile.AppSettings.Settings["ProductField"].Value : "";
+            ceBranches.Value = appConfigFile.AppSettings.Settings["Branch"] != null ? appConfigFile.AppSettings.Settings["Branch"].Value : "";
+            ceAcctTypes.Value = appConfigFile.AppSettings.Settings["AcctType"] != null ? appConfigFile.AppSettings.Settings["AcctType"].Value : "";
+            tePrefix.Text = appConfigFile.AppSettings.Settings["Prefix"] != null ? appConfigFile.AppSettings.Settings["Prefix"].Value : "";
             monthsEdit.Value = appConfigFile.AppSettings.Settings["Months"] != null ? Convert.ToInt32(appConfigFile.AppSettings.Settings["Months"].Value) : 24;
 
             // The flags are a four-character string: new account, update name, update address, new
             // product. Only positions 0 and 3 are restored, and the two update flags always start
             // unchecked. A stored value shorter than 4 characters throws.
-            var flags = appConfigFile.AppSettings.Settings["Flags"] != null ? appConfigFile.AppSettings.Settings["Flags"].Value.ToString() : "0000";
+            var flags = appConfigFile.AppSettings.Settings["Flags"] != null ? appConfigFile.AppSettings.Settings["Flags"].Value : "0000";
             ckNewAcct.Checked = flags[0] == '1';
             ckUpdAcctName.Checked = false;
             ckUpdAcctAdd.Checked = false;
